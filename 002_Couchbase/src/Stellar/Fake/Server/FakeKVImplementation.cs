@@ -1,0 +1,21 @@
+using Microsoft.Extensions.Primitives;
+using Couchbase.Protostellar.KV.V1;
+using static Couchbase.Protostellar.KV.V1.KVService;
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
+
+namespace Couchbase.Stellar.Fake.Server
+{
+    public class FakeKVImplementation : KVServiceBase
+    {
+        /// <summary>
+        /// Answers every Get the same way and ignores the request: CAS 1 and a fixed JSON body, so
+        /// any key appears to exist.
+        /// </summary>
+        public override Task<Protostellar.KV.V1.GetResponse> Get(Protostellar.KV.V1.GetRequest request, Grpc.Core.ServerCallContext context)
+        {
+            var result = new Protostellar.KV.V1.GetResponse { Cas = 1, Content = ByteString.CopyFromUtf8("{\"foo\":\"bar\"}") };
+            return Task.FromResult(result);
+        }
+    }
+}
