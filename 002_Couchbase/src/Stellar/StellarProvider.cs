@@ -4,7 +4,7 @@ using Microsoft.Extensions.Logging;
 using Couchbase.Stellar.KeyValue;
 using Couchbase.Stellar.Internal;
 using Couchbase.Protostellar.KV.V1;
-using static Couchbase.Protostellar.KV.V1.KVService;
+using static Couchbase.Protostellar.KV.V1.KvService;
 
 namespace Couchbase.Stellar
 {
@@ -14,9 +14,9 @@ namespace Couchbase.Stellar
     /// </summary>
     public class StellarProvider
     {
-        private readonly Protostellar.KV.V1.KVService.KVServiceClient _kvService;
+        private readonly Protostellar.KV.V1.KvService.KvServiceClient _kvService;
 
-        public StellarProvider(KVServiceClient kvService)
+        public StellarProvider(KvServiceClient kvService)
         {
             _kvService = kvService;
         }

@@ -4,7 +4,7 @@ using Couchbase.Utils;
 using Couchbase.Stellar;
 using Couchbase.Stellar.KeyValue;
 using Couchbase.Protostellar.KV.V1;
-using static Couchbase.Protostellar.KV.V1.KVService;
+using static Couchbase.Protostellar.KV.V1.KvService;
 
 namespace Couchbase.Stellar.Examples
 {

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using Couchbase.Utils;
 using Couchbase.Protostellar.KV.V1;
 using Grpc.Core;
-using static Couchbase.Protostellar.KV.V1.KVService;
+using static Couchbase.Protostellar.KV.V1.KvService;
 
 namespace Couchbase.Stellar.KeyValue
 {
@@ -14,13 +14,13 @@ namespace Couchbase.Stellar.KeyValue
     /// </summary>
     public class StellarCollection : IDisposable
     {
-        internal KVService.KVServiceClient KvClient { get; }
+        internal KvService.KvServiceClient KvClient { get; }
         internal ErrorHandlingPolicy ErrorHandlingPolicy { get; }
         internal string Bucket { get; }
         internal string Scope { get; }
         internal string Collection { get; }
 
-        public StellarCollection(KVService.KVServiceClient kvClient, string bucket, string scope, string collection)
+        public StellarCollection(KvService.KvServiceClient kvClient, string bucket, string scope, string collection)
         {
             KvClient = kvClient;
             Bucket = bucket;

@@ -30,7 +30,7 @@ namespace Couchbase.Protostellar.Analytics.V1 {
       // the class unusable for the rest of the process.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "Cibjb3VjaGJhc2UvYW5hbHl0aWNzL3YxL2FuYWx5dGljcy5wcm90bxIWY291",
+            "CiZjb3VjaGJhc2UvYW5hbHl0aWNzL3YxL2FuYWx5dGljcy5wcm90bxIWY291",
             "Y2hiYXNlLmFuYWx5dGljcy52MRoeZ29vZ2xlL3Byb3RvYnVmL2R1cmF0aW9u",
             "LnByb3RvIvwEChVBbmFseXRpY3NRdWVyeVJlcXVlc3QSGAoLYnVja2V0X25h",
             "bWUYCCABKAlIAIgBARIXCgpzY29wZV9uYW1lGAkgASgJSAGIAQESEQoJc3Rh",

@@ -555,7 +555,7 @@ namespace Couchbase.Protostellar.Query.V1 {
       // Repeated fields are appended, not replaced. Merging the same source twice adds its
       // positional parameters twice.
       positionalParameters_.Add(other.positionalParameters_);
-      namedParameters_.Add(other.namedParameters_);
+      namedParameters_.MergeFrom(other.namedParameters_);
       if (other.HasFlexIndex) {
         FlexIndex = other.FlexIndex;
       }

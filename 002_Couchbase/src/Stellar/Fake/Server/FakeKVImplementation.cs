@@ -1,12 +1,12 @@
 using Microsoft.Extensions.Primitives;
 using Couchbase.Protostellar.KV.V1;
-using static Couchbase.Protostellar.KV.V1.KVService;
+using static Couchbase.Protostellar.KV.V1.KvService;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 
 namespace Couchbase.Stellar.Fake.Server
 {
-    public class FakeKVImplementation : KVServiceBase
+    public class FakeKVImplementation : KvServiceBase
     {
         /// <summary>
         /// Answers every Get the same way and ignores the request: CAS 1 and a fixed JSON body, so

@@ -33,7 +33,7 @@ namespace Couchbase.Protostellar.Admin.Collection.V1 {
   public static pbr::MessageDescriptor Descriptor {
     // Position of this message in the file descriptor's message list. It has to follow the order
     // in which the types are declared in the schema.
-    get { return global::Couchbase.Protostellar.Admin.Collection.V1.CollectionReflection.Descriptor.MessageTypes[3]; }
+    get { return global::Couchbase.Protostellar.Admin.Collection.V1.CollectionReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Gendarme.Rules.Correctness", "EnsureLocalDisposalRule")]

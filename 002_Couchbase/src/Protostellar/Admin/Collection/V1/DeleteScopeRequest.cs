@@ -26,7 +26,7 @@ namespace Couchbase.Protostellar.Admin.Collection.V1 {
   public static pbr::MessageDescriptor Descriptor {
     // Index of this message in the file descriptor's list. It must track the message's position in
     // the schema.
-    get { return global::Couchbase.Protostellar.Admin.Collection.V1.CollectionReflection.Descriptor.MessageTypes[4]; }
+    get { return global::Couchbase.Protostellar.Admin.Collection.V1.CollectionReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Gendarme.Rules.Correctness", "EnsureLocalDisposalRule")]

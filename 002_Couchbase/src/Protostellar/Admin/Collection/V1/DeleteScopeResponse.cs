@@ -32,7 +32,7 @@ namespace Couchbase.Protostellar.Admin.Collection.V1 {
   public static pbr::MessageDescriptor Descriptor {
     // Position of this type in the descriptor's message list. It has to follow the declaration
     // order in the schema.
-    get { return global::Couchbase.Protostellar.Admin.Collection.V1.CollectionReflection.Descriptor.MessageTypes[5]; }
+    get { return global::Couchbase.Protostellar.Admin.Collection.V1.CollectionReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Gendarme.Rules.Correctness", "EnsureLocalDisposalRule")]

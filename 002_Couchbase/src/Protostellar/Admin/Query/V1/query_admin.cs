@@ -34,9 +34,9 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 2 is this message's position in the reflection file descriptor, and the response
-      // uses 3. Adding or reordering messages there must keep these indexes in step.
-      get { return global::Couchbase.Protostellar.Admin.Query.V1.QueryReflection.Descriptor.MessageTypes[2]; }
+      // Index 0 is this message's position in the reflection file descriptor, and the response
+      // uses 1. Adding or reordering messages there must keep these indexes in step.
+      get { return global::Couchbase.Protostellar.Admin.Query.V1.QueryReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -78,7 +78,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "bucket_name" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int BucketNameFieldNumber = 1;
     /// <summary>
@@ -96,7 +95,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "scope_name" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int ScopeNameFieldNumber = 2;
     /// <summary>
@@ -127,7 +125,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "collection_name" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int CollectionNameFieldNumber = 3;
     private string collectionName_;
@@ -153,7 +150,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "name" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int NameFieldNumber = 4;
     private string name_;
@@ -179,7 +175,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "num_replicas" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int NumReplicasFieldNumber = 5;
     private int numReplicas_;
@@ -210,7 +205,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "deferred" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int DeferredFieldNumber = 6;
     private bool deferred_;
@@ -237,7 +231,6 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     }
 
     /// <summary>Field number for the "ignore_if_exists" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public const int IgnoreIfExistsFieldNumber = 7;
     private bool ignoreIfExists_;
@@ -516,7 +509,7 @@ namespace Couchbase.Protostellar.Admin.Query.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Couchbase.Protostellar.Admin.Query.V1.QueryReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Couchbase.Protostellar.Admin.Query.V1.QueryReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
