@@ -1,0 +1,24 @@
+using Couchbase.Protostellar.KV.V1;
+using Grpc.Net.Client;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
+
+namespace Couchbase.Stellar.Tests;
+
+public class FakeServerTests
+{
+    [Fact]
+    public async Task AnswersHelloWorldAndEveryGetWithTheFixedDocument()
+    {
+        await using var factory = new WebApplicationFactory<Program>();
+        using var channel = GrpcChannel.ForAddress(factory.Server.BaseAddress,
+            new GrpcChannelOptions { HttpHandler = factory.Server.CreateHandler() });
+
+        var hello = await factory.CreateClient().GetStringAsync("/");
+        var get = await new KvService.KvServiceClient(channel).GetAsync(new GetRequest { Key = "any-key" });
+
+        Assert.Equal("Hello World!", hello);
+        Assert.Equal(1UL, get.Cas);
+        Assert.Equal("{\"foo\":\"bar\"}", get.Content.ToStringUtf8());
+    }
+}
