@@ -10,8 +10,10 @@ namespace Couchbase.Stellar.Examples
     {
         public static async Task Main(string[] args)
         {
-            // Completes only after every key-value example has finished or one has thrown.
+            // Runs the key-value examples and then the query examples; completes only after every
+            // example has finished or one has thrown.
             await KeyValueExamples.RunAllAsync();
+            await QueryExamples.QueryAsync();
             return;
         }
     }

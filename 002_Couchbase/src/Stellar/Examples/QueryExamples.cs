@@ -13,11 +13,11 @@ namespace Couchbase.Stellar.Examples
             Console.WriteLine("SelectAll:");
             // Both steps use the same bucket name. Each result is printed before the next step
             // starts.
-            var result = await Examples.Grpc.SelectAll("beer-samples");
+            var result = await GrpcExamples.SelectAll("beer-samples");
             Console.WriteLine($"{result}\n");
 
             Console.WriteLine("Insert, Select, Update, Delete:");
-            await Examples.Grpc.InsertAndUpdate("beer-samples", "mybeer1", "mybeer2");
+            await GrpcExamples.InsertAndUpdate("beer-samples", "mybeer1", "mybeer2");
             Console.WriteLine();
         }
     }

@@ -1,0 +1,100 @@
+using System.Text.Json;
+using Google.Protobuf;
+
+namespace Couchbase.Stellar.Stubs.Gateway;
+
+/// <summary>Where a document lives: bucket, scope, collection and key.</summary>
+public readonly record struct DocumentId(string Bucket, string Scope, string Collection, string Key);
+
+/// <summary>One stored copy of a document.</summary>
+public record StoredDocument(ByteString Content, uint ContentFlags, ulong Cas);
+
+/// <summary>
+/// The documents in memory, each with an active copy and one replica copy. Every write writes
+/// both and gives the document a new CAS.
+/// </summary>
+public class DocumentStore
+{
+    public const string DefaultScope = "_default";
+    public const string DefaultCollection = "_default";
+
+    private readonly object _lock = new();
+    private readonly Dictionary<DocumentId, StoredDocument> _active = new();
+    private readonly Dictionary<DocumentId, StoredDocument> _replica = new();
+    private ulong _lastCas;
+
+    /// <summary>
+    /// Loads the seed documents: a JSON object of buckets, each of scopes, each of collections,
+    /// each of documents by key.
+    /// </summary>
+    public static DocumentStore Load(string seedPath)
+    {
+        var store = new DocumentStore();
+        using var seed = JsonDocument.Parse(File.ReadAllBytes(seedPath));
+        foreach (var bucket in seed.RootElement.EnumerateObject())
+        foreach (var scope in bucket.Value.EnumerateObject())
+        foreach (var collection in scope.Value.EnumerateObject())
+        foreach (var document in collection.Value.EnumerateObject())
+        {
+            var id = new DocumentId(bucket.Name, scope.Name, collection.Name, document.Name);
+            store.Upsert(id, ByteString.CopyFrom(JsonSerializer.SerializeToUtf8Bytes(document.Value)), 0);
+        }
+        return store;
+    }
+
+    /// <summary>The active copy, or with <paramref name="replica"/> the replica copy; null if none.</summary>
+    public StoredDocument Get(DocumentId id, bool replica = false)
+    {
+        lock (_lock)
+        {
+            return (replica ? _replica : _active).GetValueOrDefault(id);
+        }
+    }
+
+    public StoredDocument Upsert(DocumentId id, ByteString content, uint contentFlags)
+    {
+        lock (_lock)
+        {
+            var document = new StoredDocument(content, contentFlags, ++_lastCas);
+            _active[id] = document;
+            _replica[id] = document;
+            return document;
+        }
+    }
+
+    /// <summary>Stores a new document; false, and nothing written, if the key exists.</summary>
+    public bool Insert(DocumentId id, ByteString content)
+    {
+        lock (_lock)
+        {
+            if (_active.ContainsKey(id))
+            {
+                return false;
+            }
+            Upsert(id, content, 0);
+            return true;
+        }
+    }
+
+    public bool Remove(DocumentId id)
+    {
+        lock (_lock)
+        {
+            _replica.Remove(id);
+            return _active.Remove(id);
+        }
+    }
+
+    /// <summary>The keys and active copies of one collection, ordered by key.</summary>
+    public List<KeyValuePair<string, StoredDocument>> List(string bucket, string scope, string collection)
+    {
+        lock (_lock)
+        {
+            return _active
+                .Where(entry => entry.Key.Bucket == bucket && entry.Key.Scope == scope && entry.Key.Collection == collection)
+                .Select(entry => KeyValuePair.Create(entry.Key.Key, entry.Value))
+                .OrderBy(entry => entry.Key, StringComparer.Ordinal)
+                .ToList();
+        }
+    }
+}
