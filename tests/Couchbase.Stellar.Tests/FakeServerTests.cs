@@ -1,6 +1,8 @@
 using Couchbase.Protostellar.KV.V1;
 using Grpc.Net.Client;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.Logging;
 using Xunit;
 
 namespace Couchbase.Stellar.Tests;
@@ -10,7 +12,9 @@ public class FakeServerTests
     [Fact]
     public async Task AnswersHelloWorldAndEveryGetWithTheFixedDocument()
     {
-        await using var factory = new WebApplicationFactory<Program>();
+        // No log output: other tests read what the console prints.
+        await using var factory = new WebApplicationFactory<Program>()
+            .WithWebHostBuilder(host => host.ConfigureLogging(logging => logging.ClearProviders()));
         using var channel = GrpcChannel.ForAddress(factory.Server.BaseAddress,
             new GrpcChannelOptions { HttpHandler = factory.Server.CreateHandler() });
 

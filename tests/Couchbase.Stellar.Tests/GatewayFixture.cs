@@ -19,7 +19,7 @@ public sealed class GatewayFixture : IDisposable
     {
         _factory = new WebApplicationFactory<GatewayProgram>().WithWebHostBuilder(host => host
             .UseUrls("http://127.0.0.1:0")
-            .ConfigureLogging(logging => logging.ClearProviders()));
+            .ConfigureLogging(logging => logging.ClearProviders())); // tests read what the console prints
         _factory.UseKestrel();
         _factory.StartServer();
         Address = _factory.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses.Single();
