@@ -55,19 +55,7 @@ public class ClientLibraryTests(GatewayFixture gateway)
     [Fact]
     public async Task StellarProviderPrintsAirline10()
     {
-        var output = new StringWriter();
-        var console = Console.Out;
-        Console.SetOut(output);
-        try
-        {
-            await new StellarProvider(KvClient).GetAsync();
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-
-        var printed = JsonParser.Default.Parse<GetResponse>(output.ToString());
+        var printed = JsonParser.Default.Parse<GetResponse>(await GatewayFixture.PrintedBy(new StellarProvider(KvClient).GetAsync));
         Assert.Equal(new Airline("Harbour Lights Air", "Iceland"), printed.ContentAs<Airline>());
         Assert.NotEqual(0UL, printed.Cas);
     }

@@ -10,20 +10,11 @@ public class ExamplesTests(GatewayFixture gateway)
     public async Task KeyValueAndQueryExamplesPrintWhatTheyReadAndChange()
     {
         Environment.SetEnvironmentVariable("STELLAR_GATEWAY", gateway.Address);
-        var output = new StringWriter();
-        var console = Console.Out;
-        Console.SetOut(output);
-        try
+        var printed = await GatewayFixture.PrintedBy(async () =>
         {
             await KeyValueExamples.RunAllAsync();
             await QueryExamples.QueryAsync();
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-
-        var printed = output.ToString();
+        });
         var airline = "{\"type\":\"airline\",\"id\":10,\"name\":\"Harbour Lights Air\",\"callsign\":\"HARBOUR\",\"country\":\"Iceland\"}";
         AssertInOrder(printed,
             "Results in metadata:\n" + airline,

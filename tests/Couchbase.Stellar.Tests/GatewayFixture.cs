@@ -30,6 +30,23 @@ public sealed class GatewayFixture : IDisposable
 
     public GrpcChannel Channel { get; }
 
+    /// <summary>What <paramref name="run"/> prints on the console.</summary>
+    public static async Task<string> PrintedBy(Func<Task> run)
+    {
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            await run();
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        return output.ToString();
+    }
+
     public void Dispose()
     {
         Channel.Dispose();
