@@ -27,10 +27,8 @@ public class KvGateway(DocumentStore store) : KvService.KvServiceBase
         IServerStreamWriter<GetAllReplicasResponse> responseStream, ServerCallContext context)
     {
         var id = new DocumentId(request.BucketName, request.ScopeName, request.CollectionName, request.Key);
-        Find(id);
-        foreach (var isReplica in new[] { false, true })
+        foreach (var (isReplica, copy) in new[] { (false, Find(id)), (true, store.Get(id, replica: true)) })
         {
-            var copy = store.Get(id, isReplica);
             await responseStream.WriteAsync(new GetAllReplicasResponse
             {
                 IsReplica = isReplica, Content = copy.Content, ContentFlags = copy.ContentFlags, Cas = copy.Cas
