@@ -7,6 +7,7 @@ using Couchbase.Utils;
 using Couchbase.Stellar.KeyValue;
 using Google.Protobuf;
 using Grpc.Core;
+using Grpc.Core.Interceptors;
 using Grpc.Net.Client;
 using Xunit;
 
@@ -50,6 +51,18 @@ public class ClientLibraryTests(GatewayFixture gateway)
             Assert.Equal(copies[0].Cas, copy.Cas);
             Assert.Equal("Iceland", copy.ContentAs<Airline>().country);
         });
+    }
+
+    [Fact]
+    public async Task GetAllReplicasAsyncDisposesItsCallWhenEnumerationStopsEarly()
+    {
+        var watch = new DisposeWatch();
+        var airlines = new StellarCollection(new KvService.KvServiceClient(gateway.Channel.Intercept(watch)), "travel-sample", "inventory", "airline");
+
+        var first = await airlines.GetAllReplicasAsync("airline_10").FirstAsync();
+
+        Assert.Equal(ResponseSource.Active, first.Source);
+        Assert.Equal(1, watch.Disposed);
     }
 
     [Fact]
@@ -126,5 +139,19 @@ public class ClientLibraryTests(GatewayFixture gateway)
         var port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         return GrpcChannel.ForAddress($"http://127.0.0.1:{port}");
+    }
+
+    /// <summary>Counts the streaming calls that are disposed.</summary>
+    private sealed class DisposeWatch : Interceptor
+    {
+        public int Disposed;
+
+        public override AsyncServerStreamingCall<TResponse> AsyncServerStreamingCall<TRequest, TResponse>(TRequest request,
+            ClientInterceptorContext<TRequest, TResponse> context, AsyncServerStreamingCallContinuation<TRequest, TResponse> continuation)
+        {
+            var call = continuation(request, context);
+            return new AsyncServerStreamingCall<TResponse>(call.ResponseStream, call.ResponseHeadersAsync, call.GetStatus,
+                call.GetTrailers, () => { Disposed++; call.Dispose(); });
+        }
     }
 }

@@ -55,7 +55,7 @@ namespace Couchbase.Stellar.KeyValue
                 Key = id
             };
 
-            var result = KvClient.GetAllReplicas(request);
+            using var result = KvClient.GetAllReplicas(request);
             // The loop ends when the server closes the stream. A failed call surfaces as an
             // RpcException thrown from the enumeration.
             await foreach (var getReplicaResponse in result.ResponseStream.ReadAllAsync().ConfigureAwait(false))
