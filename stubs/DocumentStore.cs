@@ -10,8 +10,8 @@ public readonly record struct DocumentId(string Bucket, string Scope, string Col
 public record StoredDocument(ByteString Content, uint ContentFlags, ulong Cas);
 
 /// <summary>
-/// The documents in memory, each with an active copy and one replica copy. Every write writes
-/// both and gives the document a new CAS.
+/// The documents in memory. Every write gives the document a new CAS. A replica always holds
+/// what the active copy holds, so one copy stands for both.
 /// </summary>
 public class DocumentStore
 {
@@ -20,7 +20,6 @@ public class DocumentStore
 
     private readonly object _lock = new();
     private readonly Dictionary<DocumentId, StoredDocument> _active = new();
-    private readonly Dictionary<DocumentId, StoredDocument> _replica = new();
     private ulong _lastCas;
 
     /// <summary>
@@ -42,12 +41,12 @@ public class DocumentStore
         return store;
     }
 
-    /// <summary>The active copy, or with <paramref name="replica"/> the replica copy; null if none.</summary>
-    public StoredDocument Get(DocumentId id, bool replica = false)
+    /// <summary>The active copy; null if none.</summary>
+    public StoredDocument Get(DocumentId id)
     {
         lock (_lock)
         {
-            return (replica ? _replica : _active).GetValueOrDefault(id);
+            return _active.GetValueOrDefault(id);
         }
     }
 
@@ -57,7 +56,6 @@ public class DocumentStore
         {
             var document = new StoredDocument(content, contentFlags, ++_lastCas);
             _active[id] = document;
-            _replica[id] = document;
             return document;
         }
     }
@@ -80,7 +78,6 @@ public class DocumentStore
     {
         lock (_lock)
         {
-            _replica.Remove(id);
             return _active.Remove(id);
         }
     }

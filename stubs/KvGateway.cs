@@ -22,12 +22,12 @@ public class KvGateway(DocumentStore store) : KvService.KvServiceBase
         return Task.FromResult(new UpsertResponse { Cas = document.Cas });
     }
 
-    /// <summary>Streams the active copy, then the replica copy.</summary>
+    /// <summary>Streams the active copy, then the replica copy, which holds the same.</summary>
     public override async Task GetAllReplicas(GetAllReplicasRequest request,
         IServerStreamWriter<GetAllReplicasResponse> responseStream, ServerCallContext context)
     {
-        var id = new DocumentId(request.BucketName, request.ScopeName, request.CollectionName, request.Key);
-        foreach (var (isReplica, copy) in new[] { (false, Find(id)), (true, store.Get(id, replica: true)) })
+        var copy = Find(new DocumentId(request.BucketName, request.ScopeName, request.CollectionName, request.Key));
+        foreach (var isReplica in new[] { false, true })
         {
             await responseStream.WriteAsync(new GetAllReplicasResponse
             {
