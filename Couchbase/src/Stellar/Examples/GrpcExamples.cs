@@ -56,12 +56,11 @@ namespace Couchbase.Stellar.Examples
             SelectedUpdated.Dump(selectedUpdated); Console.WriteLine();
 
             // Update mybeer1 with another style
-            var deleteStatus1 = await ClusterDb
+            var updateStatus = await ClusterDb
                 .Query($"update `{bucket}` b set style=\"Very Dark Strong Malty, & Hoppy\" where meta().id=#1;")
                 .Param("#1", mybeer1Id)
                 .GetResultStatus();
-            // deleteStatus1 holds the status of the UPDATE statement above.
-            Console.WriteLine($"update.Status = {deleteStatus1}\n");
+            Console.WriteLine($"update.Status = {updateStatus}\n");
 
             // Select the updated document
             selectedUpdated = await ClusterDb
