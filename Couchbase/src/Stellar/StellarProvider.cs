@@ -14,7 +14,7 @@ namespace Couchbase.Stellar
     /// </summary>
     public class StellarProvider
     {
-        private readonly Protostellar.KV.V1.KvService.KvServiceClient _kvService;
+        private readonly KvServiceClient _kvService;
 
         public StellarProvider(KvServiceClient kvService)
         {
@@ -25,7 +25,7 @@ namespace Couchbase.Stellar
         {
             // ConfigureAwait(false) lets the continuation run without the caller's synchronization
             // context. Nothing after it depends on that context.
-            var result = await _kvService.GetAsync(new Protostellar.KV.V1.GetRequest
+            var result = await _kvService.GetAsync(new GetRequest
                 {
                     Key = "airline_10",
                     BucketName = "travel-sample",

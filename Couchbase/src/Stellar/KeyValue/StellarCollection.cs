@@ -32,7 +32,7 @@ namespace Couchbase.Stellar.KeyValue
         {
             // A lambda is passed rather than a started call, so RetryAsync decides when and how
             // often the request is sent.
-            return Retrying.RetryAsync(() => KvClient.GetAsync(new Protostellar.KV.V1.GetRequest
+            return Retrying.RetryAsync(() => KvClient.GetAsync(new GetRequest
             {
                 BucketName = Bucket,
                 ScopeName = Scope,
@@ -47,7 +47,7 @@ namespace Couchbase.Stellar.KeyValue
         /// </summary>
         public async IAsyncEnumerable<ActiveOrReplicaGetResponse> GetAllReplicasAsync(string id)
         {
-            var request = new Protostellar.KV.V1.GetAllReplicasRequest
+            var request = new GetAllReplicasRequest
             {
                 BucketName = Bucket,
                 ScopeName = Scope,

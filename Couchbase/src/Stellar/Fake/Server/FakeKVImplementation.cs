@@ -12,9 +12,9 @@ namespace Couchbase.Stellar.Fake.Server
         /// Answers every Get the same way and ignores the request: CAS 1 and a fixed JSON body, so
         /// any key appears to exist.
         /// </summary>
-        public override Task<Protostellar.KV.V1.GetResponse> Get(Protostellar.KV.V1.GetRequest request, Grpc.Core.ServerCallContext context)
+        public override Task<GetResponse> Get(GetRequest request, Grpc.Core.ServerCallContext context)
         {
-            var result = new Protostellar.KV.V1.GetResponse { Cas = 1, Content = ByteString.CopyFromUtf8("{\"foo\":\"bar\"}") };
+            var result = new GetResponse { Cas = 1, Content = ByteString.CopyFromUtf8("{\"foo\":\"bar\"}") };
             return Task.FromResult(result);
         }
     }
