@@ -14,7 +14,6 @@ namespace Couchbase.Stellar.Examples
             // example has finished or one has thrown.
             await KeyValueExamples.RunAllAsync();
             await QueryExamples.QueryAsync();
-            return;
         }
     }
 }
